@@ -1,0 +1,14 @@
+namespace Cyratec
+{
+    public class CyratecDeviceDBK55 : CyratecDeviceAnalogDevice
+    {
+        public void InitAfterLoad()
+        {
+        }
+
+        public new void CleanupBeforeUserDelete()
+        {
+            base.CleanupBeforeUserDelete();
+        }
+    }
+}
