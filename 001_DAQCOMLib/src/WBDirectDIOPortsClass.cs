@@ -23,7 +23,7 @@ namespace DAQCOMLib {
         /// IEnumVARIANT so foreach works from .NET.
         /// </summary>
         [DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// DispIds 800001 and 800002 must stay the same as in the channel collection, since both
@@ -46,12 +46,12 @@ namespace DAQCOMLib {
         /// Each interface's GetEnumerator needs its own marshaler attribute; without it the
         /// explicit slot would return a raw COM pointer instead of an IEnumerator.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator DAQCOMLib.IPorts.GetEnumerator();
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqColl.Serialize();
         extern void DAQCOMLib.IDaqColl.UnSerialize([MarshalAs(UnmanagedType.BStr), In()] string DataStream);
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator DAQCOMLib.IDaqColl.GetEnumerator();
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqBase.Serialize();

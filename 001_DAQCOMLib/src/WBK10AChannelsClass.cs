@@ -23,7 +23,7 @@ namespace DAQCOMLib {
         /// a .NET IEnumerator for foreach.
         /// </summary>
         [DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>
         /// Lookup by name returns the channel interface, not the class, so callers cast to
@@ -45,12 +45,12 @@ namespace DAQCOMLib {
         /// Without the custom marshaler on each explicit GetEnumerator, enumeration through
         /// IInputChannels or IDaqColl would not yield a usable IEnumerator.
         /// </summary>
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator DAQCOMLib.IInputChannels.GetEnumerator();
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqColl.Serialize();
         extern void DAQCOMLib.IDaqColl.UnSerialize([MarshalAs(UnmanagedType.BStr), In()] string DataStream);
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator DAQCOMLib.IDaqColl.GetEnumerator();
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqBase.Serialize();

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("C71F181D-B897-45FB-B2E5-49A35CF871F4"), CoClass(typeof(AnalogOutputsClass))]
+    public interface AnalogOutputs : IAnalogOutputs2
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("8AFD190E-B97C-4A76-9714-05868953A9A1"), CoClass(typeof(DSA652Class))]
+    public interface DSA652 : IDSA652
+    {
+    }
+}

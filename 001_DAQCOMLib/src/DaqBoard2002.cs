@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("9067BAC7-123A-4462-9F1F-B3A19C0E6E9D"), CoClass(typeof(DaqBoard2002Class))]
+    public interface DaqBoard2002 : IDaqBoard2002
+    {
+    }
+}

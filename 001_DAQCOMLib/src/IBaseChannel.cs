@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("96A8650B-01B5-4469-8E3E-26AF314809C6"), TypeLibType((short) 0x1040)]
+    public interface IBaseChannel
+    {
+    }
+}

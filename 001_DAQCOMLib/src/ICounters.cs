@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("3D7B637D-1CBA-441E-A44D-92EE94C43E0C"), TypeLibType((short) 0x1040)]
+    public interface ICounters
+    {
+    }
+}

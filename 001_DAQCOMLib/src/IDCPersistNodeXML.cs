@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("827A766E-2D2C-4FA9-8DED-5243E190DE05"), TypeLibType((short) 0x1040)]
+    public interface IDCPersistNodeXML
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("4795C4E3-ECA2-4D2A-A4C6-497BB8FBBF83"), TypeLibType((short) 0x1040)]
+    public interface IDaqBoard216
+    {
+    }
+}

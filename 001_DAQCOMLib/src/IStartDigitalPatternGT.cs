@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("42209FEE-45F9-485A-BC29-E1FC39C213CA"), TypeLibType((short) 0x1040)]
+    public interface IStartDigitalPatternGT
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("ED9F353B-F292-4D3C-B50A-40F1390D1D84"), TypeLibType((short) 0x1040)]
+    public interface ISupportedAnalogOutput
+    {
+    }
+}

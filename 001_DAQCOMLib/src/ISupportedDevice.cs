@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("5B92F377-BF94-4538-AE8C-497C27C9B0FB"), TypeLibType((short) 0x1040)]
+    public interface ISupportedDevice
+    {
+    }
+}

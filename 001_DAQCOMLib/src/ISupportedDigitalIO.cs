@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("8B213A06-B7FE-48FE-AE74-36830E38F1B2"), TypeLibType((short) 0x1040)]
+    public interface ISupportedDigitalIO
+    {
+    }
+}

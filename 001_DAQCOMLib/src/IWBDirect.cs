@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("5B134DB6-8286-4328-8F32-DB093827887D"), TypeLibType((short) 0x1040)]
+    public interface IWBDirect
+    {
+    }
+}

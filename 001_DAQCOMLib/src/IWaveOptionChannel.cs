@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("63026462-4575-498F-96E6-7282007D3232"), TypeLibType((short) 0x1040)]
+    public interface IWaveOptionChannel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("80E73BD0-67DE-434C-A09B-BA6578C408A8"), CoClass(typeof(RegisterPortsClass))]
+    public interface RegisterPorts : IRegisterPorts
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("9DD2055A-4273-4A5C-BB84-7FD222156A89"), CoClass(typeof(SamplingIntervalsClass))]
+    public interface SamplingIntervals : ISamplingIntervals
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("A7F4BF60-DEC1-44DB-B996-9ADC54A2E213"), CoClass(typeof(ScanListClass))]
+    public interface ScanList : IScanList
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("0D3B0ADF-CD71-44A3-BC1A-12EC20FE95A5"), CoClass(typeof(StartHWEdgeFallingClass))]
+    public interface StartHWEdgeFalling : IStartHWEdgeFalling
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DAQCOMLib
+{
+    public enum StopType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("F3C70B0A-F2E7-44A5-84A4-0FEA02833861"), CoClass(typeof(TBDigitalInputClass))]
+    public interface TBDigitalInput : ITBDigitalInput
+    {
+    }
+}

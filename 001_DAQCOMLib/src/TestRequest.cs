@@ -1,0 +1,7 @@
+namespace DAQCOMLib
+{
+    public enum TestRequest
+    {
+        trBasic
+    }
+}

@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("63BDC4F1-F8ED-46FC-A402-EDBB50444AB0"), CoClass(typeof(WBDirectDIOClass))]
+    public interface WBDirectDIO : IWBDirectDIO
+    {
+    }
+}

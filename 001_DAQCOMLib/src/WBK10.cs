@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("6BAB01C0-DC54-4351-B34D-7326A2B1C95E"), CoClass(typeof(WBK10Class))]
+    public interface WBK10 : IWBK10
+    {
+    }
+}

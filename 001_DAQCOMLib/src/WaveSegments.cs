@@ -1,0 +1,9 @@
+namespace DAQCOMLib
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("C5B2CD0F-0280-45F3-B69B-E8DFF8CE0BBC"), CoClass(typeof(WaveSegmentsClass))]
+    public interface WaveSegments : IWaveSegments
+    {
+    }
+}
