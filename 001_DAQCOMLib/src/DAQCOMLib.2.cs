@@ -74,6 +74,8 @@ namespace DAQCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool DAQCOMLib.IAnalogInput.Test([In, Optional, DefaultParameterValue(TestRequest.trBasic)] TestRequest trTestToPerform, [Optional, DefaultParameterValue(TestStatus.tsOK)] out TestStatus ptsTestResult);
+        extern int DAQCOMLib.IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern DAQCOMLib.IInputChannels DAQCOMLib.IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -163,6 +165,8 @@ namespace DAQCOMLib
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern IEnumerator DAQCOMLib.IInputChannels.GetEnumerator();
+        extern int DAQCOMLib.IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern DAQCOMLib.IInputChannel DAQCOMLib.IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -359,6 +363,8 @@ namespace DAQCOMLib
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern IEnumerator DAQCOMLib.IInputChannels.GetEnumerator();
+        extern int DAQCOMLib.IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern DAQCOMLib.IInputChannel DAQCOMLib.IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]

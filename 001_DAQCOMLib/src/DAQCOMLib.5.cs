@@ -32,6 +32,8 @@ namespace DAQCOMLib
         extern string IInputChannels.Serialize();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IInputChannels.UnSerialize([In, MarshalAs(UnmanagedType.BStr)] string DataStream);
+        extern int IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern IInputChannel IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// The custom marshaler wraps the COM IEnumVARIANT in a .NET IEnumerator, so foreach over
         /// this collection works; the pinned assembly identity must resolve at run time or
@@ -125,6 +127,8 @@ namespace DAQCOMLib
         extern string IDaqBase.Serialize();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IDaqBase.UnSerialize([In, MarshalAs(UnmanagedType.BStr)] string DataStream);
+        extern int IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern IInputChannel IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
     /// <summary>

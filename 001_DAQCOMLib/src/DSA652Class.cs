@@ -134,6 +134,7 @@ namespace DAQCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IDevice.Populate();
+        extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// IDaqBase exposes only Serialize and UnSerialize. Any change to these two signatures

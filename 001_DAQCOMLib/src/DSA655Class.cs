@@ -130,6 +130,7 @@ namespace DAQCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IDevice.Populate();
+        extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// IDaqBase carries only the two text round-trip members.

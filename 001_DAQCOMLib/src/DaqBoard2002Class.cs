@@ -82,6 +82,7 @@ namespace DAQCOMLib
 		extern void IDevice.TriggerOutput();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		/// <summary>
 		/// IDaqBase exposes only Serialize and UnSerialize; both map to the same COM methods as the
 		/// public versions above.

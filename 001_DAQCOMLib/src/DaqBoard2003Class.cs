@@ -81,6 +81,7 @@ namespace DAQCOMLib
 		extern void IDevice.TriggerOutput();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		/// <summary>
 		/// IDaqBase is the narrowest view, covering only saving and restoring settings as text.
 		/// </summary>

@@ -81,6 +81,7 @@ namespace DAQCOMLib
 		extern void IDevice.TriggerOutput();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		/// <summary>
 		/// Serialize through IDaqBase reaches the same COM implementation as the public Serialize.
 		/// </summary>

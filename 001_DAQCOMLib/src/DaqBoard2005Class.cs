@@ -81,6 +81,7 @@ namespace DAQCOMLib
 		extern void IDevice.TriggerOutput();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		/// <summary>
 		/// The IDaqBase members repeat the BStr marshalling of the public versions; keep both in
 		/// step if either changes.

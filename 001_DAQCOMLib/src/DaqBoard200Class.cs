@@ -109,6 +109,7 @@ namespace DAQCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IDevice.Populate();
+        extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 
         /// <summary>
         /// IDaqBase exposes only Serialize and UnSerialize, which also forward to the COM object.

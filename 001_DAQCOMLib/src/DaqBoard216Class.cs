@@ -102,6 +102,7 @@ namespace DAQCOMLib
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
 
 		/// <summary>
 		/// Calls made through IDaqBase land here and also go to that COM object.

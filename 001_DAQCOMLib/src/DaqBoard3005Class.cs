@@ -667,6 +667,7 @@ namespace DAQCOMLib
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void DAQCOMLib.IDevice.Populate();
+        extern DAQCOMLib.AnalogInputs DAQCOMLib.IDevice.AnalogInputs { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
 
 
         /// <summary>

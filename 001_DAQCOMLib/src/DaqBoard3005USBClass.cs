@@ -543,6 +543,7 @@ namespace DAQCOMLib
             
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             extern void IDevice.Populate();
+            extern AnalogInputs IDevice.AnalogInputs { [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
             
             /// <summary>
             /// IDaqBase contributes only Serialize and UnSerialize. This is the narrowest view

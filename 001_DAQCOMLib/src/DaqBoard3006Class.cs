@@ -240,6 +240,7 @@ namespace DAQCOMLib
         extern void IDevice.TriggerOutput();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IDevice.Populate();
+        extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// IDaqBase is the narrowest interface and exposes only saving and restoring the setup
         /// string.

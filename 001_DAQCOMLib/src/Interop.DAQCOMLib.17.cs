@@ -684,6 +684,12 @@ namespace DAQCOMLib {
         /// </summary>
         [DispId(620)]
         new void Populate();
+        
+        /// <summary>
+        /// The analog input modules of this device
+        /// </summary>
+        [DispId(601)]
+        AnalogInputs AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     /// <summary>

@@ -136,6 +136,8 @@ namespace DAQCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator IInputChannels.GetEnumerator();
+        extern int IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannel IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string IDaqColl.Serialize();
@@ -231,6 +233,8 @@ namespace DAQCOMLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IAnalogInput.Test([In, Optional, DefaultParameterValue(TestRequest.trBasic)] TestRequest trTestToPerform, [Optional, DefaultParameterValue(TestStatus.tsOK), Out] out TestStatus ptsTestResult);
+        extern int IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannels IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string IExpansion.Serialize();
@@ -351,6 +355,8 @@ namespace DAQCOMLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator IInputChannels.GetEnumerator();
+        extern int IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannel IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string IDaqColl.Serialize();

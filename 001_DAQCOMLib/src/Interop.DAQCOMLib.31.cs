@@ -78,6 +78,8 @@ namespace DAQCOMLib
             "omMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern IEnumerator IInputChannels.GetEnumerator();
+        extern int IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannel IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -164,6 +166,8 @@ namespace DAQCOMLib
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IAnalogInput.Test([In()] [Optional()] [DefaultParameterValue(TestRequest.trBasic)] TestRequest trTestToPerform, [Optional()] [DefaultParameterValue(TestStatus.tsOK)] out TestStatus ptsTestResult);
+        extern int IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannels IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -513,6 +517,8 @@ namespace DAQCOMLib
             "omMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern IEnumerator IInputChannels.GetEnumerator();
+        extern int IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannel IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall)]

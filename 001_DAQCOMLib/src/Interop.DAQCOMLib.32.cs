@@ -95,6 +95,7 @@ namespace DAQCOMLib
 		extern void IDevice.TriggerOutput();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		extern string IDaqBase.Serialize();
@@ -447,6 +448,7 @@ namespace DAQCOMLib
 		extern void IDevice.TriggerOutput();
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		extern void IDevice.Populate();
+		extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		extern string IDaqBase.Serialize();

@@ -60,6 +60,8 @@ namespace DAQCOMLib {
         extern void DAQCOMLib.IAnalogInput.SetSamplingInterval([In, ComAliasName("DAQCOMLib.ChannelSamplingInterval")] ChannelSamplingInterval newInterval);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern bool DAQCOMLib.IAnalogInput.Test([In, Optional, DefaultParameterValue(TestRequest.trBasic), ComAliasName("DAQCOMLib.TestRequest")] TestRequest trTestToPerform, [Optional, DefaultParameterValue(TestStatus.tsOK), Out, ComAliasName("DAQCOMLib.TestStatus")] out TestStatus ptsTestResult);
+        extern int DAQCOMLib.IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        extern DAQCOMLib.IInputChannels DAQCOMLib.IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IExpansion.Serialize();
@@ -186,6 +188,8 @@ namespace DAQCOMLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern System.Collections.IEnumerator DAQCOMLib.IInputChannels.GetEnumerator();
+        extern int DAQCOMLib.IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        extern DAQCOMLib.IInputChannel DAQCOMLib.IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqColl.Serialize();
@@ -240,6 +244,8 @@ namespace DAQCOMLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern System.Collections.IEnumerator DAQCOMLib.IInputChannels.GetEnumerator();
+        extern int DAQCOMLib.IInputChannels.Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        extern DAQCOMLib.IInputChannel DAQCOMLib.IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqColl.Serialize();
@@ -295,6 +301,8 @@ namespace DAQCOMLib {
         extern void DAQCOMLib.IAnalogInput.SetSamplingInterval([In, ComAliasName("DAQCOMLib.ChannelSamplingInterval")] ChannelSamplingInterval newInterval);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern bool DAQCOMLib.IAnalogInput.Test([In, Optional, DefaultParameterValue(TestRequest.trBasic), ComAliasName("DAQCOMLib.TestRequest")] TestRequest trTestToPerform, [Optional, DefaultParameterValue(TestStatus.tsOK), Out, ComAliasName("DAQCOMLib.TestStatus")] out TestStatus ptsTestResult);
+        extern int DAQCOMLib.IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
+        extern DAQCOMLib.IInputChannels DAQCOMLib.IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IExpansion.Serialize();

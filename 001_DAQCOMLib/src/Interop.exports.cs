@@ -136,6 +136,12 @@ namespace DAQCOMLib
             "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50" +
             "a3a")]
         System.Collections.IEnumerator GetEnumerator();
+        
+        [DispId(1)]
+        int Count { get; }
+        
+        [DispId(0)]
+        DAQCOMLib.IInputChannel this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [ComImport()]

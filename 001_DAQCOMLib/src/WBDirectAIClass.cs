@@ -43,6 +43,8 @@ namespace DAQCOMLib
         extern void IAnalogInput.SetSamplingInterval([In] ChannelSamplingInterval newInterval);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IAnalogInput.Test([Optional, DefaultParameterValue(TestRequest.trBasic), In] TestRequest trTestToPerform, [Optional, DefaultParameterValue(TestStatus.tsOK), Out] out TestStatus ptsTestResult);
+        extern int IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannels IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)]
         extern string IExpansion.Serialize();
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -43,5 +43,7 @@ namespace DAQCOMLib
         extern string IDaqBase.Serialize();
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IDaqBase.UnSerialize([MarshalAs(UnmanagedType.BStr), In] string DataStream);
+        extern int IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannels IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

@@ -47,6 +47,8 @@ namespace DAQCOMLib {
         /// </summary>
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         extern IEnumerator DAQCOMLib.IInputChannels.GetEnumerator();
+        extern int DAQCOMLib.IInputChannels.Count { get; }
+        extern DAQCOMLib.IInputChannel DAQCOMLib.IInputChannels.this[int Index] { [return: MarshalAs(UnmanagedType.Interface)] get; }
         [return: MarshalAs(UnmanagedType.BStr)]
         extern string DAQCOMLib.IDaqColl.Serialize();
         extern void DAQCOMLib.IDaqColl.UnSerialize([MarshalAs(UnmanagedType.BStr), In()] string DataStream);

@@ -75,6 +75,8 @@ namespace DAQCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IAnalogInput.Test([In][Optional][DefaultParameterValue(TestRequest.trBasic)] TestRequest trTestToPerform, [Optional][DefaultParameterValue(TestStatus.tsOK)][Out] out TestStatus ptsTestResult);
+        extern int IAnalogInput.Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        extern IInputChannels IAnalogInput.Channels { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// Same members again for IExpansion; keep the signatures identical to the public ones or

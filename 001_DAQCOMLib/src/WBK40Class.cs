@@ -103,6 +103,7 @@ namespace DAQCOMLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IDevice.Populate();
+        extern AnalogInputs IDevice.AnalogInputs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         /// <summary>
         /// IDaqBase only declares Serialize and UnSerialize.

@@ -428,6 +428,7 @@ namespace DAQCOMLib
         extern void DAQCOMLib.IDevice.TriggerOutput();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void DAQCOMLib.IDevice.Populate();
+        extern DAQCOMLib.AnalogInputs DAQCOMLib.IDevice.AnalogInputs { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// IDaqBase exposes only Serialize and UnSerialize, so these two members are all that an
         /// IDaqBase reference can reach.

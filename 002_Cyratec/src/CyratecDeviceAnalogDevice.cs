@@ -76,31 +76,31 @@ namespace Cyratec
             // Checks run most-derived first; a subclass not listed here gets no hardware module.
             if (this is CyratecDeviceDBK15)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK15);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK15);
             }
             else if (this is CyratecDeviceDBK55)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK55);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK55);
             }
             else if (this is CyratecDeviceDBK65)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK65);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK65);
             }
             else if (this is CyratecDeviceDBK7)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK7);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK7);
             }
             else if (this is CyratecDeviceDBK82)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK82);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK82);
             }
             else if (this is CyratecDeviceDBK84)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK84);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK84);
             }
             else if (this is CyratecDeviceDBK85)
             {
-                this.CreateDevice(DAQCOMLib.AnalogInputType.analogInputDBK85);
+                this.CreateDevice(DAQCOMLib.AnalogInputType.aitDBK85);
             }
         }
 
@@ -112,37 +112,37 @@ namespace Cyratec
             switch (channel)
             {
                 case 0:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch00;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel0;
                 case 1:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch01;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel1;
                 case 2:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch02;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel2;
                 case 3:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch03;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel3;
                 case 4:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch04;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel4;
                 case 5:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch05;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel5;
                 case 6:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch06;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel6;
                 case 7:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch07;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel7;
                 case 8:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch08;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel8;
                 case 9:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch09;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel9;
                 case 10:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch10;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel10;
                 case 11:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch11;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel11;
                 case 12:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch12;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel12;
                 case 13:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch13;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel13;
                 case 14:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch14;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel14;
                 case 15:
-                    return DAQCOMLib.DeviceBaseChannel.base_Ch15;
+                    return DAQCOMLib.DeviceBaseChannel.dbcDaqChannel15;
                 default:
                     return (DAQCOMLib.DeviceBaseChannel)(-1);
             }
@@ -209,7 +209,7 @@ namespace Cyratec
 
                     // Looks up by base channel because the hardware index can differ from the
                     // address.
-                    index = device.AnalogInputs.get_ItemByBaseChannelPosition(baseChannel, DeviceModulePosition.modulePosOnBoard).Index;
+                    index = device.AnalogInputs.get_ItemByBaseChannelPosition(baseChannel, DeviceModulePosition.dmpPosition0).Index;
                     device.AnalogInputs.RemoveByIndex(index);
                     ((CyratecSystemDaqBook)((IMalNode)this.malNode.MalSystem).Extension).MaxSampleRate = config.MaxScanRate;
                 }
@@ -253,7 +253,7 @@ namespace Cyratec
                         DAQCOMLib.IDevice daqBook = (this.MalNode.ParentExtension as CyratecSystemDaqBook2005).DaqBook;
                         DAQCOMLib.DeviceBaseChannel channel = this.ChanneltoDeviceBaseChannel(this.GetAddress());
 
-                        this.Device = daqBook.AnalogInputs.Add(inputType, channel, DAQCOMLib.DeviceModulePosition.modulePosOnBoard);
+                        this.Device = daqBook.AnalogInputs.Add(inputType, channel, DAQCOMLib.DeviceModulePosition.dmpPosition0);
 
                         CyratecSystemDaqBook parentSystem = (CyratecSystemDaqBook)((IMalNode)this.MalNode.MalSystem).Extension;
                         // Caps the reported maximum at 200000 even when the hardware claims more,
@@ -389,7 +389,7 @@ namespace Cyratec
                         if (lastAddress != -1)
                         {
                             DeviceBaseChannel baseChannel = ChanneltoDeviceBaseChannel(lastAddress);
-                            int index = device.AnalogInputs.get_ItemByBaseChannelPosition(baseChannel, DeviceModulePosition.modulePosOnBoard).Index;
+                            int index = device.AnalogInputs.get_ItemByBaseChannelPosition(baseChannel, DeviceModulePosition.dmpPosition0).Index;
                             device.AnalogInputs.RemoveByIndex(index);
 
                             Config config = system2005.CyraTecAcq.Config;

@@ -36,7 +36,7 @@ namespace Cyratec
                 // thermocouple type starts at 0.
                 if (thermoTypeIndex == 0 || thermoTypeIndex == 8)
                 {
-                    this.MalNode.SetParameter("ThermocoupleType", 0);
+                    this.MalNode.SetParameter("Thermocouplemodule", 0);
                 }
             }
         }
