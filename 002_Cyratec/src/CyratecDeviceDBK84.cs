@@ -27,6 +27,11 @@ namespace Cyratec
             int oldAddress = (sbyte)this.MalNode.GetParameter("Address");
             // The old address must be read before the base validation updates it.
             string message = base.ValidationAddress(newValue);
+            // A refused address leaves the CJC names as they are.
+            if (message.Length > 0)
+            {
+                return message;
+            }
 
             string channelName = this.MalNode.Name + "_ADR" + oldAddress + "_CJC1";
 

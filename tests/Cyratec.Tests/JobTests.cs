@@ -114,6 +114,9 @@ namespace Cyratec.Tests
             host.AddSystem("Book");
             MalNode module = host.AddModule("Book", type, "Temp");
 
+            Assert.Equal(Resources.ADDRESS_WRONG_RANGE, host.Set("Temp", "Address", -2));
+            Assert.Equal("Temp_ADR0_CJC1", module.ChildMalNodeList[0].Name);
+
             Assert.Equal("", host.Set("Temp", "Address", 3));
 
             Assert.Equal("Temp_ADR3_CJC1", module.ChildMalNodeList[0].Name);
