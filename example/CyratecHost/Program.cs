@@ -84,7 +84,7 @@ namespace CyratecHost
                 }
                 string indent = new string(' ', 2 * depth);
                 string parameters = string.Join(" ", node.ParameterNames.Select(name => name + "=" + node.GetParameter(name)));
-                string range = node.ChildMalNodeList.Count == 0 && depth == 3
+                string range = depth == 3
                     ? " PhysicalMax=" + node.PhysicalMax + " Sensor=" + node.SensorMin + ".." + node.SensorMax
                     : "";
                 Console.WriteLine(indent + node.Name + " " + parameters + range);
