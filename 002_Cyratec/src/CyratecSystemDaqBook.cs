@@ -89,14 +89,20 @@ namespace Cyratec
                 foreach (CyratecDeviceAnalogDevice device in malNode.ChildExtensionList)
                 {
                     device.InitDevice();
-                    device.InitAllChannels();
+                    if (device.Device != null)
+                    {
+                        device.InitAllChannels();
+                    }
                     // Marks each loaded device's address as taken; a repeated address simply stays
                     // true.
                     UsedChannels[device.GetAddress()] = true;
                 }
             }
             // Takes the hardware's maximum scan rate, and the setter caps it at 200000.
-            MaxSampleRate = CyraTecAcq.Config.MaxScanRate;
+            if (CyraTecAcq != null)
+            {
+                MaxSampleRate = CyraTecAcq.Config.MaxScanRate;
+            }
         }
         public void CleanupBeforeUserDelete()
         {

@@ -173,12 +173,14 @@ namespace Cyratec.Tests
         }
 
         [Fact]
-        public void LoadWithoutDriverReportsTheSystemsError()
+        public void LoadWithoutDriverKeepsTheFixedRateAndTheLoadedAddresses()
         {
-            host.AddSystem("Book");
+            MalNode system = host.AddSystem("Book");
             host.AddModule("Book", "DBK7", "Mod");
 
-            Assert.StartsWith("Book: NullReferenceException", Assert.Single(host.Load()));
+            Assert.Empty(host.Load());
+            Assert.Equal(1000, ((CyratecSystemDaqBook)system.Extension).MaxSampleRate);
+            Assert.Equal((sbyte)1, host.AddModule("Book", "DBK7", "Next").GetParameter("Address"));
         }
     }
 }
