@@ -64,7 +64,7 @@ namespace Cyratec
 
         public string ValidationSampleRate(object newValue)
         {
-            CyratecSystemDaqBook system = (CyratecSystemDaqBook)((IMalNode)this.malNode.MalSystem).Extension;
+            CyratecSystemDaqBook system = (CyratecSystemDaqBook)this.malNode.MalSystem.Extension;
 
             return system.ValidationSampleRate(newValue);
         }
@@ -184,8 +184,6 @@ namespace Cyratec
 
                 if (system2005.DriverInstalled)
                 {
-                    int index = this.malNode.ParentMalNode.ChildMalNodeList.IndexOf(this.malNode) + 1;
-
                     // No hardware channels means the hardware object was reset; the system and all
                     // sibling modules are rebuilt before removal.
                     if (this.Device.Channels.Count == 0)
@@ -209,9 +207,9 @@ namespace Cyratec
 
                     // Looks up by base channel because the hardware index can differ from the
                     // address.
-                    index = device.AnalogInputs.get_ItemByBaseChannelPosition(baseChannel, DeviceModulePosition.dmpPosition0).Index;
+                    int index = device.AnalogInputs.get_ItemByBaseChannelPosition(baseChannel, DeviceModulePosition.dmpPosition0).Index;
                     device.AnalogInputs.RemoveByIndex(index);
-                    ((CyratecSystemDaqBook)((IMalNode)this.malNode.MalSystem).Extension).MaxSampleRate = config.MaxScanRate;
+                    ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate = config.MaxScanRate;
                 }
             }
         }
@@ -250,17 +248,15 @@ namespace Cyratec
 
                     if (system2005.DriverInstalled)
                     {
-                        DAQCOMLib.IDevice daqBook = (this.MalNode.ParentExtension as CyratecSystemDaqBook2005).DaqBook;
+                        DAQCOMLib.IDevice daqBook = system2005.DaqBook;
                         DAQCOMLib.DeviceBaseChannel channel = this.ChanneltoDeviceBaseChannel(this.GetAddress());
 
                         this.Device = daqBook.AnalogInputs.Add(inputType, channel, DAQCOMLib.DeviceModulePosition.dmpPosition0);
 
-                        CyratecSystemDaqBook parentSystem = (CyratecSystemDaqBook)((IMalNode)this.MalNode.MalSystem).Extension;
+                        CyratecSystemDaqBook parentSystem = (CyratecSystemDaqBook)this.MalNode.MalSystem.Extension;
                         // Caps the reported maximum at 200000 even when the hardware claims more,
                         // for example 250000 becomes 200000.
-                        double sampleRate = 200000;
-
-                        sampleRate = system.CyraTecAcq.Config.MaxScanRate;
+                        double sampleRate = system.CyraTecAcq.Config.MaxScanRate;
 
                         if (sampleRate >= 200000)
                         {
@@ -339,7 +335,7 @@ namespace Cyratec
 
                 if (this.MalNode.MalSystem.Extension is CyratecSystemDaqBook2005)
                 {
-                    CyratecSystemDaqBook2005 system2005 = (CyratecSystemDaqBook2005)(this.MalNode.MalSystem.Extension);
+                    CyratecSystemDaqBook2005 system2005 = (CyratecSystemDaqBook2005)this.MalNode.MalSystem.Extension;
 
                     if (system2005.DriverInstalled)
                     {
@@ -393,7 +389,7 @@ namespace Cyratec
                             device.AnalogInputs.RemoveByIndex(index);
 
                             Config config = system2005.CyraTecAcq.Config;
-                            ((CyratecSystemDaqBook)((IMalNode)this.malNode.MalSystem).Extension).MaxSampleRate = config.MaxScanRate;
+                            ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate = config.MaxScanRate;
 
                             // The module is removed from the old address here and re-added in
                             // NotificationAddress once the new value is stored.
@@ -404,10 +400,8 @@ namespace Cyratec
 
                 return string.Empty;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exceptionMessage = ex.Message;
-
                 return string.Empty;
             }
         }
@@ -422,9 +416,9 @@ namespace Cyratec
                 this.InitDevice();
                 this.InitAllChannels();
 
-                if (((IMalNode)this.MalNode.MalSystem).Extension is CyratecSystemDaqBook)
+                if (this.MalNode.MalSystem.Extension is CyratecSystemDaqBook)
                 {
-                    CyratecSystemDaqBook2005 system = (CyratecSystemDaqBook2005)(((IMalNode)this.MalNode.MalSystem).Extension);
+                    CyratecSystemDaqBook2005 system = (CyratecSystemDaqBook2005)this.MalNode.MalSystem.Extension;
                     system.MaxSampleRate = system.CyraTecAcq.Config.MaxScanRate;
                 }
             }

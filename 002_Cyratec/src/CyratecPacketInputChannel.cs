@@ -14,8 +14,6 @@ namespace Cyratec
 
         public void InitAfterUserCreate()
         {
-            IMalChannel channel = (IMalChannel)this.malNode;
-
             if (this is CyratecPacketDBK84Channel || this is CyratecPacketDBK82Channel)
             {
                 int index = 0;

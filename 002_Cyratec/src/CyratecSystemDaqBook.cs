@@ -71,7 +71,7 @@ namespace Cyratec
             double sampleRate = (double)newValue;
             // Limits are read from the system node's extension, so a device node is checked
             // against the system's rate range.
-            CyratecSystemDaqBook inter = (CyratecSystemDaqBook)((IMalNode)malNode.MalSystem).Extension;
+            CyratecSystemDaqBook inter = (CyratecSystemDaqBook)malNode.MalSystem.Extension;
             // Both bounds are inclusive; an empty string means the value is accepted.
             if (sampleRate <= inter.MaxSampleRate && sampleRate >= inter.MinSampleRate) return "";
             return string.Format(Resources.SAMPLERATE_TO_HIGH, minSampleRate, maxSampleRate);
@@ -188,9 +188,8 @@ namespace Cyratec
                         }
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string s = ex.Message;
                 }
                 return "";
             }
