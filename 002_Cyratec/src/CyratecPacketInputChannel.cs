@@ -214,23 +214,23 @@ namespace Cyratec
                     }
                     #endregion addRemoveScanlist
 
-                    CyratecSystemDaqBook2005 system2015 = (CyratecSystemDaqBook2005)this.malNode.ParentMalNode.ParentExtension;
-                    DAQCOMLib.Config configSampleRate = system2015.CyraTecAcq.Config;
+                    CyratecSystemDaqBook2005 parentSystem2005 = (CyratecSystemDaqBook2005)this.malNode.ParentMalNode.ParentExtension;
+                    DAQCOMLib.Config configSampleRate = parentSystem2005.CyraTecAcq.Config;
                     ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate = configSampleRate.MaxScanRate;
 
                     if (this.malNode.SampleRate > ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate)
                     {
                         // The rate is rounded to two decimals; if rounding pushed it above the
                         // maximum, it is set 0.001 below instead.
-                        double rounedSampleRate = Math.Round(((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate, 2);
+                        double roundedSampleRate = Math.Round(((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate, 2);
 
-                        if (rounedSampleRate > ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate)
+                        if (roundedSampleRate > ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate)
                         {
-                            rounedSampleRate = ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate - 0.001;
+                            roundedSampleRate = ((CyratecSystemDaqBook)this.malNode.MalSystem.Extension).MaxSampleRate - 0.001;
                         }
 
-                        this.malNode.SampleRate = rounedSampleRate;
-                        this.malNode.MalSystem.AddStatusInformation(string.Format(Cyratec.Configuration.Properties.Resources.SAMPLERATE_CHANGED, rounedSampleRate));
+                        this.malNode.SampleRate = roundedSampleRate;
+                        this.malNode.MalSystem.AddStatusInformation(string.Format(Cyratec.Configuration.Properties.Resources.SAMPLERATE_CHANGED, roundedSampleRate));
                     }
                 }
             }

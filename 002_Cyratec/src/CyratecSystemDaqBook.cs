@@ -71,9 +71,9 @@ namespace Cyratec
             double sampleRate = (double)newValue;
             // Limits are read from the system node's extension, so a device node is checked
             // against the system's rate range.
-            CyratecSystemDaqBook inter = (CyratecSystemDaqBook)malNode.MalSystem.Extension;
+            CyratecSystemDaqBook system = (CyratecSystemDaqBook)malNode.MalSystem.Extension;
             // Both bounds are inclusive; an empty string means the value is accepted.
-            if (sampleRate <= inter.MaxSampleRate && sampleRate >= inter.MinSampleRate) return "";
+            if (sampleRate <= system.MaxSampleRate && sampleRate >= system.MinSampleRate) return "";
             return string.Format(Resources.SAMPLERATE_TO_HIGH, minSampleRate, maxSampleRate);
         }
 
