@@ -177,6 +177,9 @@ using System.Runtime.InteropServices;
     public interface _IIntAvailableBaseChannels
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        void Update();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         void Populate();
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -188,13 +191,6 @@ using System.Runtime.InteropServices;
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         void GetByDbc(DeviceBaseChannel dbcChannel, [MarshalAs(UnmanagedType.Interface)] ref BaseChannel pVal);
-        /// <summary>
-        /// Update is declared last even though its DispId is 1. Under vtable binding its slot comes
-        /// from this position, not from the DispId, so it must stay where it is.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1)]
-        void Update();
     }
 
     [ComImport]
