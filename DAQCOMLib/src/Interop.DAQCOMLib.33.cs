@@ -243,10 +243,10 @@ using System.Runtime.InteropServices;
         [DispId(2)]
         void Update();
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(4)]
+        [DispId(3)]
         void RemoveByDtp(DeviceTimerPosition dtpPosition);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(0x3)]
+        [DispId(4)]
         void GetByDtp(DeviceTimerPosition dtpPosition, [MarshalAs(UnmanagedType.Interface)] ref TimerPosition pVal);
         /// <summary>
         /// These large DispIds must stay exactly as given. The server resolves dispatch calls by
