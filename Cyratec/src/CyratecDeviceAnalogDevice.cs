@@ -267,8 +267,10 @@ namespace Cyratec
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // The module stays without a hardware object; the warning tells the user why.
+                this.MalNode.AddStatusWarning(1, ex.Message);
             }
         }
 
